@@ -3,7 +3,7 @@ using UnityEngine;
 using static System.Reflection.BindingFlags;
 
 MonoBehaviour script = args[0] == "Menu" ? new MainMenuController() : new SelectionModeController { money = new UnityEngine.UI.Text() };
-// Escape is released and Update runs, or a method is called by name.
+// Start, then each frame: Escape is released and Update runs, or a method is called by name.
 args[0] = "Start";
 foreach (var frame in args)
 {
