@@ -19,7 +19,6 @@ public class SelectionModeController : MonoBehaviour
         // Stored before loading, so the mode is set when the next scene starts.
         PlayerPrefs.SetInt("modoJuego", modo);
         SceneManager.LoadScene("TukSelection");
-        return;
     }
 
     // Update is called once per frame
